@@ -1,0 +1,7 @@
+public class StoreEventHandler {
+
+	public static StoreEventHandler instance = new StoreEventHandler ();
+
+	public void InitializeEventHandler () {
+	}
+}
