@@ -1,6 +1,6 @@
 public class StoreEventHandler {
 
-	public static StoreEventHandler instance = new StoreEventHandler ();
+	public static StoreEventHandler instance = new ();
 
 	public void InitializeEventHandler () {
 	}
